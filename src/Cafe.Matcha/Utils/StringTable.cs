@@ -1,0 +1,5 @@
+internal static class StringTable
+{
+    public static string DefaultText;
+    public static string FallbackText;
+}

@@ -1,0 +1,7 @@
+internal class StateHolder
+{
+    private static StateHolder _instance;
+    private bool _refreshed;
+
+    public static StateHolder Current { get; private set; }
+}

@@ -1,0 +1,6 @@
+using Cafe.Matcha.Models;
+
+internal class ConfigSerializer
+{
+    private static ConfigFormatter FormatterConfig { get; }
+}

@@ -1,0 +1,7 @@
+using Newtonsoft.Json;
+
+internal class ListingsResponse
+{
+    [JsonProperty("listings")]
+    public MarketListing[] Listings;
+}

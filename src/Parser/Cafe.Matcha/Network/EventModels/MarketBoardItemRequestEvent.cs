@@ -11,7 +11,7 @@ internal class MarketItemsEvent : GameEventBase
     public int World;
 
     [JsonProperty("data")]
-    public IEnumerable<MarketDataItem> Data;
+    public IEnumerable<SaleHistoryEntry> Data;
 
     public override EventType EventType => EventType.MarketBoardItemRequest;
 }

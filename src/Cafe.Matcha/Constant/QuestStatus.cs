@@ -1,0 +1,8 @@
+namespace Cafe.Matcha.Constant
+{
+    internal enum QuestStatus
+    {
+        NotAccepted,
+        Completed
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cafe.Matcha.Models
+{
+    internal class ConfigFormatter
+    {
+    }
+}

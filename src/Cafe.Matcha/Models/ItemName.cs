@@ -1,0 +1,7 @@
+namespace Cafe.Matcha.Models
+{
+    internal class ItemName
+    {
+        public string Name;
+    }
+}

@@ -25,27 +25,15 @@ public class JsonTests
     }
 
     [Fact]
-    public void EquipmentChangedEventWritesMaterias()
+    public void EventsWriteMateriasAndSaleEntries()
     {
-        var json = JObject.Parse(JsonConvert.SerializeObject(new EquipmentChangedEvent
-        {
-            Materias = new[] { new MateriaInfo { Kind = 5, Tier = 9 } },
-        }));
+        var equipment = JObject.FromObject(new EquipmentChangedEvent { Materias = new[] { new MateriaInfo { Kind = 5, Tier = 9 } } });
+        var market = JObject.FromObject(new MarketItemsEvent { Data = new[] { new SaleHistoryEntry { PricePerUnit = 250, SellerId = 42 } } });
 
-        Assert.Equal(5, (int)json["materias"][0]["type"]);
-        Assert.Equal(9, (int)json["materias"][0]["tier"]);
-    }
-
-    [Fact]
-    public void MarketItemsEventWritesSaleEntries()
-    {
-        var json = JObject.Parse(JsonConvert.SerializeObject(new MarketItemsEvent
-        {
-            Data = new[] { new SaleHistoryEntry { PricePerUnit = 250, SellerId = 42 } },
-        }));
-
-        Assert.Equal(250, (int)json["data"][0]["pricePerUnit"]);
-        Assert.Equal(42, (long)json["data"][0]["sellerID"]);
+        Assert.Equal(5, (int)equipment["materias"][0]["type"]);
+        Assert.Equal(9, (int)equipment["materias"][0]["tier"]);
+        Assert.Equal(250, (int)market["data"][0]["pricePerUnit"]);
+        Assert.Equal(42, (long)market["data"][0]["sellerID"]);
     }
 
     [Fact]

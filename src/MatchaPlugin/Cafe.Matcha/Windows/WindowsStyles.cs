@@ -7,8 +7,8 @@ internal class WindowStyleHelper
     private static readonly int[] codes;
     public static IActPluginV1 Plugin;
 
-    private const int GWL_EXSTYLE = -16;
-    private const int WS_EX_TRANSPARENT = 524288;
+    private const int GWL_EXSTYLE = -20;
+    private const int WS_EX_TRANSPARENT = 32;
 
     [DllImport("user32.dll")]
     private static extern int GetWindowLong(IntPtr hwnd, int index);

@@ -1,6 +1,8 @@
+using System.Net.Http;
+
 internal class UniversalisClient
 {
     private const string MarketBoardURL = "https://universalis.app";
-    private readonly HttpClientWrapper _client;
+    private readonly HttpClient _client;
     private readonly string _uploaderID;
 }

@@ -1,6 +1,8 @@
+using System.Net.Http;
+
 internal class ClientHolder
 {
-    public static HttpClientWrapper Client;
+    public static HttpClient Client;
     private static object resourceLock;
 
     private static bool useNullManager => false;

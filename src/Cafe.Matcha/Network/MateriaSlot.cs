@@ -3,10 +3,8 @@ using Newtonsoft.Json;
 internal class MateriaSlot
 {
     [JsonProperty("slotID")]
-    public int SlotId
-    { get; set; }
+    public int SlotId { get; set; }
 
     [JsonProperty("materiaID")]
-    public int MateriaId
-    { get; set; }
+    public int MateriaId { get; set; }
 }

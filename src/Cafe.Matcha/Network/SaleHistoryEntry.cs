@@ -6,31 +6,23 @@ internal class SaleHistoryEntry
     public bool Hq { get; set; }
 
     [JsonProperty("pricePerUnit")]
-    public uint PricePerUnit
-    {
-        get; set; }
+    public uint PricePerUnit { get; set; }
 
     [JsonProperty("quantity")]
-    public uint Quantity {
-        get; set; }
+    public uint Quantity { get; set; }
 
     [JsonProperty("buyerName")]
     public string BuyerName { get; set; }
 
     [JsonProperty("onMannequin")]
-    public bool OnMannequin {
-        get; set; }
+    public bool OnMannequin { get; set; }
 
     [JsonProperty("sellerID")]
-    public ulong SellerId
-    { get; set; }
+    public ulong SellerId { get; set; }
 
     [JsonProperty("buyerID")]
-    public ulong BuyerId
-    { get; set; }
+    public ulong BuyerId { get; set; }
 
     [JsonProperty("timestamp")]
-    public long Timestamp
-    {
-        get; set; }
+    public long Timestamp { get; set; }
 }
